@@ -96,7 +96,8 @@ namespace TiffProcessorStandIn {
 
         static Bitmap Redraw(Image image, int width, int height) {
             var bitmap = new Bitmap(width, height, PixelFormat.Format32bppArgb);
-            if (image.HorizontalResolution > 0 && image.VerticalResolution > 0) bitmap.SetResolution(image.HorizontalResolution, image.VerticalResolution);
+            Func<float, float> dpi = d => d > 0 ? d : 96;
+            bitmap.SetResolution(dpi(image.HorizontalResolution), dpi(image.VerticalResolution));
             using (var g = Graphics.FromImage(bitmap)) g.DrawImage(image, 0, 0, width, height);
             return bitmap;
         }
@@ -108,15 +109,13 @@ namespace TiffProcessorStandIn {
         }
 
         void Load(string path, int index, short ratio = 100) {
-            undo.Clear();
-            try {
+            ClearImage();
+            Run(() => {
                 current = ReadPage(path, index, ratio);
                 file = path;
                 page = index;
-                pageCount = Try(() => GetTiffPageCount(path), 1);
-            } catch (Exception) {
-                ClearImage();
-            }
+                pageCount = Frames(path);
+            });
         }
 
         public void LoadImage(string FilePath) { Load(FilePath, 0); }
@@ -139,6 +138,7 @@ namespace TiffProcessorStandIn {
             page = -1;
             pageCount = 0;
             undo.Clear();
+            original = null;
         }
 
         public int GetWidth() { return current == null ? 0 : current.Image.Width; }
@@ -149,9 +149,15 @@ namespace TiffProcessorStandIn {
 
         public int GetTiffColorDepth(string FilePath) { return Try(() => ReadPage(FilePath, 0).Depth, 0); }
 
-        public int GetTiffPageCount(string FilePath) {
-            return Try(() => { using (var image = Decode(FilePath)) return FrameCount(image); }, 0);
+        static int Frames(string path) {
+            using (var image = Decode(path)) return FrameCount(image);
         }
+
+        static List<Page> ReadPages(string path) {
+            return Enumerable.Range(0, Frames(path)).Select(i => ReadPage(path, i)).ToList();
+        }
+
+        public int GetTiffPageCount(string FilePath) { return Try(() => Frames(FilePath), 0); }
 
         Color? Pixel(int x, int y) {
             if (current == null || x < 0 || y < 0 || x >= current.Image.Width || y >= current.Image.Height) return null;
@@ -180,7 +186,7 @@ namespace TiffProcessorStandIn {
 
         public void BottomPage() { JumpPage(pageCount - 1); }
 
-        static void Write(Page p, string path, string type) {
+        void Write(Page p, string path, string type) {
             switch (type.ToUpperInvariant()) {
                 case "BMP": p.Image.Save(path, ImageFormat.Bmp); break;
                 case "GIF": p.Image.Save(path, ImageFormat.Gif); break;
@@ -200,7 +206,7 @@ namespace TiffProcessorStandIn {
             return current != null && Try(() => { Write(current, path, type); return true; }, false);
         }
 
-        static bool Convert(string source, string destination, string type) {
+        bool Convert(string source, string destination, string type) {
             return Try(() => { Write(ReadPage(source, 0), destination, type); return true; }, false);
         }
 
