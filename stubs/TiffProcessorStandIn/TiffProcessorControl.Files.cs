@@ -7,12 +7,16 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Text;
 using BitMiracle.LibTiff.Classic;
 
 namespace TiffProcessorStandIn {
     public partial class TiffProcessorControl {
+        // Title has no TIFF tag of its own: it is kept in XPTitle (0x9C9B), UTF-16 text, where Windows keeps a title.
+        const TiffTag TitleTag = (TiffTag)0x9C9B;
+
         static readonly TiffTag[] TextTags = {
-            TiffTag.DATETIME, TiffTag.ARTIST, TiffTag.COPYRIGHT, TiffTag.IMAGEDESCRIPTION, TiffTag.DOCUMENTNAME,
+            TitleTag, TiffTag.DATETIME, TiffTag.ARTIST, TiffTag.COPYRIGHT, TiffTag.IMAGEDESCRIPTION, TiffTag.DOCUMENTNAME,
             TiffTag.MAKE, TiffTag.MODEL, TiffTag.HOSTCOMPUTER, TiffTag.SOFTWARE, TiffTag.PAGENAME
         };
 
@@ -48,14 +52,18 @@ namespace TiffProcessorStandIn {
             return (argb >> 16 & 255) == (argb & 255) && (argb >> 8 & 255) == (argb & 255);
         }
 
-        static Dictionary<TiffTag, string> ReadTags(string path, int index) {
-            var tags = new Dictionary<TiffTag, string>();
+        // The image's property items (TIFF tags and EXIF items of any format), then the TIFF tags of a TIFF file.
+        static Dictionary<TiffTag, string> ReadTags(string path, int index, Image image) {
+            var data = File.ReadAllBytes(path);
+            int exif = Enumerable.Range(0, Math.Max(0, data.Length - 7)).FirstOrDefault(i => data[i] == 'E' && Encoding.ASCII.GetString(data, i, 6) == "Exif\0\0");
+            var tags = image.PropertyItems.ToDictionary(item => (TiffTag)item.Id, item => Text(item, exif > 0 && data[exif + 6] == 'M'));
             using (var tif = Tiff.Open(path, "r")) {
                 if (tif == null || !tif.SetDirectory((short)index)) return tags;
                 foreach (var tag in TextTags.Concat(NumberTags)) {
                     var value = tif.GetField(tag);
                     if (value == null) continue;
-                    tags[tag] = TextTags.Contains(tag) ? value[0].ToString() : value[0].ToDouble().ToString(CultureInfo.InvariantCulture);
+                    tags[tag] = tag == TitleTag ? Encoding.Unicode.GetString(value[1].GetBytes()).TrimEnd('\0')
+                        : TextTags.Contains(tag) ? value[0].ToString() : value[0].ToDouble().ToString(CultureInfo.InvariantCulture);
                 }
                 if (tags.ContainsKey(TiffTag.BITSPERSAMPLE)) {
                     int samples = tif.GetFieldDefaulted(TiffTag.SAMPLESPERPIXEL)[0].ToInt();
@@ -63,6 +71,32 @@ namespace TiffProcessorStandIn {
                 }
             }
             return tags;
+        }
+
+        // A property item's value as text: numbers in invariant culture, rationals as decimals, other bytes as stored.
+        static string Text(PropertyItem item, bool bigEndian) {
+            Func<int, int, long> number = (offset, size) => Enumerable.Range(0, size)
+                .Aggregate(0L, (v, i) => v | (long)item.Value[offset + i] << 8 * (bigEndian ? size - 1 - i : i));
+            var invariant = CultureInfo.InvariantCulture;
+            switch (item.Type) {
+                case 3: return number(0, 2).ToString(invariant);
+                case 4: return number(0, 4).ToString(invariant);
+                case 9: return ((int)number(0, 4)).ToString(invariant);
+                case 5: return (number(0, 4) / (double)number(4, 4)).ToString(invariant);
+                case 10: return ((int)number(0, 4) / (double)(int)number(4, 4)).ToString(invariant);
+            }
+            if (item.Value.Length == 1) return item.Value[0].ToString(invariant);
+            if (item.Id != 0x9286) return Encoding.ASCII.GetString(item.Value).TrimEnd('\0');
+            var comment = item.Value.Skip(8).ToArray();
+            var encoding = Encoding.ASCII.GetString(item.Value, 0, 7) != "UNICODE" ? Encoding.ASCII : bigEndian ? Encoding.BigEndianUnicode : Encoding.Unicode;
+            return encoding.GetString(comment).TrimEnd('\0', ' ');
+        }
+
+        static Tiff.TiffExtendProc parentTagExtender;
+
+        static void ExtendTags(Tiff tif) {
+            tif.MergeFieldInfo(new[] { new TiffFieldInfo(TitleTag, -1, -1, TiffType.BYTE, FieldBit.Custom, true, true, "XPTitle") }, 1);
+            if (parentTagExtender != null) parentTagExtender(tif);
         }
 
         static void WriteTiff(string path, IList<Page> pages) {
@@ -93,7 +127,11 @@ namespace TiffProcessorStandIn {
                 tif.SetField(TiffTag.SUBFILETYPE, FileType.PAGE);
                 tif.SetField(TiffTag.PAGENUMBER, index, count);
             }
-            foreach (var tag in TextTags.Where(p.Tags.ContainsKey)) tif.SetField(tag, p.Tags[tag]);
+            foreach (var tag in TextTags.Where(p.Tags.ContainsKey)) {
+                var title = Encoding.Unicode.GetBytes(p.Tags[tag] + "\0");
+                if (tag == TitleTag) tif.SetField(tag, title.Length, title);
+                else tif.SetField(tag, p.Tags[tag]);
+            }
             var shifts = samples == 1 ? new[] { 0 } : new[] { 16, 8, 0, 24 };
             var row = new byte[bilevel ? (width + 7) / 8 : width * samples];
             for (int y = 0; y < height; y++) {

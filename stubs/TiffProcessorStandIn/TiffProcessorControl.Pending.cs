@@ -59,116 +59,6 @@ namespace TiffProcessorStandIn {
 
         public void ZoomToFitByWidth() { }
 
-        public string GetTiffDateTime() { return ""; }
-
-        public void SetTiffDateTime(string DateTime) { }
-
-        public string GetTiffArtist() { return ""; }
-
-        public string GetTiffBitsPerSample() { return ""; }
-
-        public string GetTiffCopyright() { return ""; }
-
-        public string GetTiffDescription() { return ""; }
-
-        public string GetTiffDocumentName() { return ""; }
-
-        public string GetTiffEquipMake() { return ""; }
-
-        public string GetTiffEquipModel() { return ""; }
-
-        public short GetTiffFillOrder() { return 0; }
-
-        public string GetTiffHostComputer() { return ""; }
-
-        public int GetTiffImageHeight() { return 0; }
-
-        public int GetTiffImageWidth() { return 0; }
-
-        public int GetTiffPageNumber() { return 0; }
-
-        public short GetTiffPredictor() { return 0; }
-
-        public string GetTiffSoftwareUsed() { return ""; }
-
-        public short GetTiffOrientation() { return 0; }
-
-        public string GetTiffPageName() { return ""; }
-
-        public short GetTiffPlanarConfig() { return 0; }
-
-        public short GetTiffResolutionUnit() { return 0; }
-
-        public int GetTiffRowsPerStrip() { return 0; }
-
-        public int GetTiffSamplesPerPixel() { return 0; }
-
-        public int GetTiffSubfileType() { return 0; }
-
-        public int GetTiffXPos() { return 0; }
-
-        public int GetTiffXResolution() { return 0; }
-
-        public int GetTiffYPos() { return 0; }
-
-        public int GetTiffYResolution() { return 0; }
-
-        public string GetExifColorSpace() { return ""; }
-
-        public string GetExifDateTimeDigitized() { return ""; }
-
-        public string GetExifDateTimeOrig() { return ""; }
-
-        public string GetExifExposureBias() { return ""; }
-
-        public string GetExifExposureProg() { return ""; }
-
-        public string GetExifExposureTime() { return ""; }
-
-        public string GetExifFileSource() { return ""; }
-
-        public string GetExifFlash() { return ""; }
-
-        public string GetExifFNumber() { return ""; }
-
-        public string GetExifFocalLength() { return ""; }
-
-        public string GetExifFPXVer() { return ""; }
-
-        public short GetExifISOSpeed() { return 0; }
-
-        public string GetExifLightSource() { return ""; }
-
-        public string GetExifMaxAperture() { return ""; }
-
-        public string GetExifMeteringMode() { return ""; }
-
-        public string GetExifSceneType() { return ""; }
-
-        public string GetExifUserComment() { return ""; }
-
-        public string GetExifVer() { return ""; }
-
-        public void SetTiffArtist(string Artist) { }
-
-        public void SetTiffDescription(string Description) { }
-
-        public void SetTiffDocumentName(string DocumentName) { }
-
-        public void SetTiffEquipMake(string EquipMake) { }
-
-        public void SetTiffEquipModel(string EquipModel) { }
-
-        public void SetTiffHostComputer(string HostComputer) { }
-
-        public void SetTiffSoftwareUsed(string SoftwareUsed) { }
-
-        public void SetTiffCopyright(string Copyright) { }
-
-        public int GetTiffCompression() { return 0; }
-
-        public int GetTiffPhotoMetric() { return 0; }
-
         public bool PrintToDefaultPrinter() { return false; }
 
         public void FitToWindow() { }
@@ -178,10 +68,6 @@ namespace TiffProcessorStandIn {
         public bool PrintToPrintServer(string PrintServerName, string PrinterName) { return false; }
 
         public bool PrintToPrintServerBySize(string PrintServerName, string PrinterName, int Width, int Height) { return false; }
-
-        public void SetTiffTitle(string Title) { }
-
-        public string GetTiffTitle() { return ""; }
 
         public void LoadImageFromUrl(string Url) { }
 

@@ -23,6 +23,7 @@ namespace TiffProcessorStandIn {
 
         static TiffProcessorControl() {
             Tiff.SetErrorHandler(new QuietTiffErrors());
+            parentTagExtender = Tiff.SetTagExtender(ExtendTags);
         }
 
         public static void Register() {
@@ -74,7 +75,7 @@ namespace TiffProcessorStandIn {
         }
 
         static Image Decode(string path) {
-            return Image.FromStream(new MemoryStream(File.ReadAllBytes(path)));
+            return Image.FromFile(path);
         }
 
         static int FrameCount(Image image) {
@@ -86,7 +87,7 @@ namespace TiffProcessorStandIn {
                 if (index < 0 || index >= FrameCount(image)) throw new ArgumentOutOfRangeException(nameof(index));
                 if (index > 0) image.SelectActiveFrame(FrameDimension.Page, index);
                 var bitmap = Redraw(image, image.Width, image.Height);
-                var tags = ReadTags(path, index);
+                var tags = ReadTags(path, index, image);
                 short depth = tags.ContainsKey(TiffTag.BITSPERSAMPLE)
                     ? (short)(tags[TiffTag.BITSPERSAMPLE].Split(',').Sum(int.Parse))
                     : (short)System.Drawing.Image.GetPixelFormatSize(image.PixelFormat);
