@@ -70,10 +70,10 @@ namespace TiffProcessorStandIn {
 
         public bool SaveAsMultipageTiffFromFolder(string FilePath, string Folder, bool IncludeSubFolder) {
             var option = IncludeSubFolder ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
-            var files = Try(() => Directory.GetFiles(Folder, "*", option), new string[0])
+            return WriteTiffPages(FilePath, Try(() => Directory.GetFiles(Folder, "*", option)
                 .Where(f => Path.GetFullPath(f) != Path.GetFullPath(FilePath))
-                .OrderBy(f => f, StringComparer.Ordinal);
-            return WriteTiffPages(FilePath, files.SelectMany(f => Try(() => ReadPages(f), new List<Page>())).ToList());
+                .OrderBy(f => f, StringComparer.Ordinal)
+                .SelectMany(f => Try(() => ReadPages(f), new List<Page>())).ToList(), null));
         }
 
         public bool LoadMultipageTiffToMemory(string FilePath) {

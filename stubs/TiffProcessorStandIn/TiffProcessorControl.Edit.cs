@@ -1,7 +1,6 @@
 // Stand-in for the native TIFF imaging control: geometry, undo, colour and depth.
 using System;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Linq;
 
 namespace TiffProcessorStandIn {

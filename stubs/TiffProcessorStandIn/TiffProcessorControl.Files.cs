@@ -56,7 +56,7 @@ namespace TiffProcessorStandIn {
         static Dictionary<TiffTag, string> ReadTags(string path, int index, Image image) {
             var data = File.ReadAllBytes(path);
             int exif = Enumerable.Range(0, Math.Max(0, data.Length - 7)).FirstOrDefault(i => data[i] == 'E' && Encoding.ASCII.GetString(data, i, 6) == "Exif\0\0");
-            var tags = image.PropertyItems.ToDictionary(item => (TiffTag)item.Id, item => Text(item, exif > 0 && data[exif + 6] == 'M'));
+            var tags = image.PropertyItems.ToDictionary(item => (TiffTag)item.Id, item => Try(() => Text(item, exif > 0 && data[exif + 6] == 'M'), ""));
             using (var tif = Tiff.Open(path, "r")) {
                 if (tif == null || !tif.SetDirectory((short)index)) return tags;
                 foreach (var tag in TextTags.Concat(NumberTags)) {

@@ -75,7 +75,8 @@ namespace TiffProcessorStandIn {
         }
 
         public bool SaveImageToDb(string FilePath, object Field) {
-            return Save(FilePath, Path.GetExtension(FilePath).TrimStart('.')) && Try(() => {
+            return current != null && Try(() => {
+                Write(current, FilePath, Path.GetExtension(FilePath).TrimStart('.'));
                 Field.GetType().InvokeMember("Value", BindingFlags.SetProperty, null, Field, new object[] { File.ReadAllBytes(FilePath) });
                 return true;
             }, false);
