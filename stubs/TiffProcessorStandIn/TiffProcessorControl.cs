@@ -17,7 +17,7 @@ namespace TiffProcessorStandIn {
     public partial class TiffProcessorControl : _DTiffProcessor {
         Page current;
         string file;
-        int page = -1, pageCount;
+        int page = -1;
         readonly Stack<Page> undo = new Stack<Page>();
 
         static TiffProcessorControl() {
@@ -114,7 +114,6 @@ namespace TiffProcessorStandIn {
                 current = ReadPage(path, index, ratio);
                 file = path;
                 page = index;
-                pageCount = Frames(path);
             });
         }
 
@@ -136,7 +135,6 @@ namespace TiffProcessorStandIn {
             current = null;
             file = null;
             page = -1;
-            pageCount = 0;
             undo.Clear();
             original = null;
         }
@@ -175,7 +173,7 @@ namespace TiffProcessorStandIn {
         public int GetCurrentPageNumber() { return current == null ? -1 : page; }
 
         public void JumpPage(int Page) {
-            if (current != null && Page >= 0 && Page < pageCount && Page != page) Load(file, Page);
+            if (current != null && Page >= 0 && Page < PageCount() && Page != page) Load(file, Page);
         }
 
         public void NextPage() { JumpPage(page + 1); }
@@ -184,7 +182,9 @@ namespace TiffProcessorStandIn {
 
         public void TopPage() { JumpPage(0); }
 
-        public void BottomPage() { JumpPage(pageCount - 1); }
+        public void BottomPage() { JumpPage(PageCount() - 1); }
+
+        int PageCount() { return Try(() => Frames(file), 0); }
 
         void Write(Page p, string path, string type) {
             switch (type.ToUpperInvariant()) {
