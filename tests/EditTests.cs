@@ -43,6 +43,13 @@ public class EditTests {
         var control = Loaded();
         control.ConvertImageToBlackWhite();
         Assert.Equal(new[] { 1, 0, White }, new[] { control.GetBpp(), control.GetPixelColor(0, 0), control.GetPixelColor(20, 20) });
+        control.Recolor(White, Red);
+        var tif = Images.TempPath(".tif");
+        control.SaveAsTiff(tif);
+        var reloaded = Images.Control();
+        reloaded.LoadImage(tif);
+        Assert.Equal(Red, reloaded.GetPixelColor(20, 20));
+        control.Undo();
         control.ConvertImageTo16Bit();
         Assert.Equal(16, control.GetBpp());
         control.Undo();

@@ -109,7 +109,7 @@ namespace TiffProcessorStandIn {
         static void WriteDirectory(Tiff tif, Page p, int index, int count) {
             int width = p.Image.Width, height = p.Image.Height;
             var pixels = Pixels(p.Image);
-            bool bilevel = p.Depth == 1, grey = p.Depth == 8 && pixels.All(IsGrey);
+            bool bilevel = p.Depth == 1 && pixels.All(c => (c & 0xFFFFFF) == 0 || (c & 0xFFFFFF) == 0xFFFFFF), grey = p.Depth == 8 && pixels.All(IsGrey);
             int samples = bilevel || grey ? 1 : p.Depth == 32 ? 4 : 3;
             tif.SetField(TiffTag.IMAGEWIDTH, width);
             tif.SetField(TiffTag.IMAGELENGTH, height);
@@ -159,11 +159,13 @@ namespace TiffProcessorStandIn {
             var pixels = Pixels(image);
             using (var m = new MemoryStream())
             using (var o = new BinaryWriter(m)) {
+                int stride = (w * 3 + 3) / 4 * 4;
                 Ints(o, 40, w, h);
-                Shorts(o, 1, 32);
-                Ints(o, 0, w * h * 4, 0, 0, 0, 0);
+                Shorts(o, 1, 24);
+                Ints(o, 0, stride * h, 0, 0, 0, 0);
                 for (int y = h - 1; y >= 0; y--) {
-                    for (int x = 0; x < w; x++) o.Write(pixels[y * w + x]);
+                    for (int x = 0; x < w; x++) o.Write(BitConverter.GetBytes(pixels[y * w + x]), 0, 3);
+                    o.Write(new byte[stride - w * 3]);
                 }
                 o.Flush();
                 return m.ToArray();
