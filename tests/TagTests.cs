@@ -17,7 +17,7 @@ public class TagTests {
             tif.SetField(TiffTag.ROWSPERSTRIP, 2);
             tif.SetField(TiffTag.XRESOLUTION, 200.0);
             tif.SetField(TiffTag.YRESOLUTION, 100.0);
-            tif.SetField(TiffTag.RESOLUTIONUNIT, ResUnit.INCH);
+            tif.SetField(TiffTag.RESOLUTIONUNIT, ResUnit.CENTIMETER);
             tif.SetField(TiffTag.XPOSITION, 3.0);
             tif.SetField(TiffTag.ARTIST, "Ann");
             for (int y = 0; y < 4; y++) tif.WriteScanline(new byte[18], y);
@@ -28,7 +28,8 @@ public class TagTests {
         Assert.Equal(new[] { 6, 4, 2, 3, 200, 100, 3, 2, 1 }, new[] {
             control.GetTiffImageWidth(), control.GetTiffImageHeight(), control.GetTiffRowsPerStrip(), control.GetTiffSamplesPerPixel(),
             control.GetTiffXResolution(), control.GetTiffYResolution(), control.GetTiffXPos(), control.GetTiffPhotoMetric(), control.GetTiffCompression() });
-        Assert.Equal(new short[] { 1, 2 }, new[] { control.GetTiffPlanarConfig(), control.GetTiffResolutionUnit() });
+        Assert.Equal(new short[] { 1, 3 }, new[] { control.GetTiffPlanarConfig(), control.GetTiffResolutionUnit() });
+        Assert.Equal(new[] { 508, 254 }, new[] { control.GetHResolution(), control.GetVResolution() });
         control.SetTiffArtist("Bob");
         control.SetTiffTitle("Harbour");
         control.SetTiffDescription("A test");
@@ -51,10 +52,10 @@ public class TagTests {
             control.GetExifExposureTime(), control.GetExifFNumber(), control.GetExifFocalLength(), control.GetExifExposureBias(),
             control.GetExifMaxAperture(), control.GetExifExposureProg(), control.GetExifFlash(), control.GetExifMeteringMode(),
             control.GetExifLightSource(), control.GetExifColorSpace(), control.GetExifFileSource(), control.GetExifSceneType() });
-        Assert.Equal(new[] { "2021:03:04 05:06:07", "2021:03:04 05:06:08", "hello exif", "0230", "0100", "Acme", "Cam 1" }, new[] {
+        Assert.Equal(new[] { "2021:03:04 05:06:07", "2021:03:04 05:06:08", "hello exif", "0230", "0100", "Acme", "Cam 1", "Harbour" }, new[] {
             control.GetExifDateTimeOrig(), control.GetExifDateTimeDigitized(), control.GetExifUserComment(), control.GetExifVer(),
-            control.GetExifFPXVer(), control.GetTiffEquipMake(), control.GetTiffEquipModel() });
-        Assert.Equal(400, control.GetExifISOSpeed());
+            control.GetExifFPXVer(), control.GetTiffEquipMake(), control.GetTiffEquipModel(), control.GetTiffTitle() });
+        Assert.Equal(new[] { 400, 1 }, new[] { (int)control.GetExifISOSpeed(), control.GetTiffXResolution() });
     }
 
     [Fact]

@@ -52,11 +52,11 @@ namespace TiffProcessorStandIn {
             return (argb >> 16 & 255) == (argb & 255) && (argb >> 8 & 255) == (argb & 255);
         }
 
-        // The image's property items (TIFF tags and EXIF items of any format), then the TIFF tags of a TIFF file.
+        // The image's property items (TIFF tags and EXIF items of any format, the first where a thumbnail repeats one), then the TIFF tags of a TIFF file.
         static Dictionary<TiffTag, string> ReadTags(string path, int index, Image image) {
             var data = File.ReadAllBytes(path);
             int exif = Enumerable.Range(0, Math.Max(0, data.Length - 7)).FirstOrDefault(i => data[i] == 'E' && Encoding.ASCII.GetString(data, i, 6) == "Exif\0\0");
-            var tags = image.PropertyItems.ToDictionary(item => (TiffTag)item.Id, item => Try(() => Text(item, exif > 0 && data[exif + 6] == 'M'), ""));
+            var tags = image.PropertyItems.GroupBy(item => item.Id).Select(items => items.First()).ToDictionary(item => (TiffTag)item.Id, item => Try(() => Text(item, exif > 0 && data[exif + 6] == 'M'), ""));
             using (var tif = Tiff.Open(path, "r")) {
                 if (tif == null || !tif.SetDirectory((short)index)) return tags;
                 foreach (var tag in TextTags.Concat(NumberTags)) {
@@ -73,7 +73,7 @@ namespace TiffProcessorStandIn {
             return tags;
         }
 
-        // A property item's value as text: numbers in invariant culture, rationals as decimals, other bytes as stored.
+        // A property item's value as text: numbers in invariant culture, rationals as decimals, XPTitle as UTF-16, other bytes as stored.
         static string Text(PropertyItem item, bool bigEndian) {
             Func<int, int, long> number = (offset, size) => Enumerable.Range(0, size)
                 .Aggregate(0L, (v, i) => v | (long)item.Value[offset + i] << 8 * (bigEndian ? size - 1 - i : i));
@@ -86,6 +86,7 @@ namespace TiffProcessorStandIn {
                 case 10: return ((int)number(0, 4) / (double)(int)number(4, 4)).ToString(invariant);
             }
             if (item.Value.Length == 1) return item.Value[0].ToString(invariant);
+            if (item.Id == (int)TitleTag) return Encoding.Unicode.GetString(item.Value).TrimEnd('\0');
             if (item.Id != 0x9286) return Encoding.ASCII.GetString(item.Value).TrimEnd('\0');
             var comment = item.Value.Skip(8).ToArray();
             var encoding = Encoding.ASCII.GetString(item.Value, 0, 7) != "UNICODE" ? Encoding.ASCII : bigEndian ? Encoding.BigEndianUnicode : Encoding.Unicode;

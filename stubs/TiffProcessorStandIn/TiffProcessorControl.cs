@@ -87,6 +87,8 @@ namespace TiffProcessorStandIn {
                 if (index > 0) image.SelectActiveFrame(FrameDimension.Page, index);
                 var bitmap = Redraw(image, image.Width, image.Height);
                 var tags = ReadTags(path, index, image);
+                if (image.RawFormat.Equals(ImageFormat.Tiff) && tags.TryGetValue(TiffTag.RESOLUTIONUNIT, out var unit) && unit == "3")
+                    bitmap.SetResolution(bitmap.HorizontalResolution * 2.54f, bitmap.VerticalResolution * 2.54f);
                 short depth = tags.ContainsKey(TiffTag.BITSPERSAMPLE)
                     ? (short)(tags[TiffTag.BITSPERSAMPLE].Split(',').Sum(int.Parse))
                     : (short)System.Drawing.Image.GetPixelFormatSize(image.PixelFormat);
